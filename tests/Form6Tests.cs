@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using EvvoNo;
 using Xunit;
 
 namespace EvvoNo.Tests
