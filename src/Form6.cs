@@ -117,10 +117,10 @@ namespace EvvoNo
                 new Form1().Show();
                 this.Hide();
             }
-            // In this single-command path, "apps.menu.family" opens Form5.
+            // "apps.menu.family" opens Form4, as "start.family; token==start" does.
             if (befehl == "apps.menu.family")
             {
-                new Form5().Show();
+                new Form4().Show();
                 this.Hide();
             }
             if (befehl == "apps.menu.desktop")
@@ -326,9 +326,8 @@ namespace EvvoNo
 
                                                         else
                                                         {
-                                                            // In the editor, "apps.menu.family" leads to Form4,
-                                                            // so the same text opens a different screen here
-                                                            // than in the single-command box.
+                                                            // In the editor, as in the single-command box,
+                                                            // "apps.menu.family" leads to Form4.
                                                             if (zeile1.Text == "apps.menu.family")
                                                             {
                                                                 new Form4().Show();

@@ -108,12 +108,16 @@ namespace EvvoNo.Tests
         }
 
         [Fact]
-        public void FamilyOpensForm5FromCommandBoxButForm4FromEditor()
+        public void FamilyOpensForm4FromCommandBoxAndEditor()
         {
             RunCommand("apps.menu.family");
-            Assert.True(IsOpen<Form5>());
-            Assert.False(IsOpen<Form4>());
+            Assert.True(IsOpen<Form4>());
+            Assert.False(IsOpen<Form5>());
 
+            foreach (Form4 family in Application.OpenForms.OfType<Form4>().ToList())
+            {
+                family.Close();
+            }
             // A hidden window takes no clicks, so the Coding Tool is shown again for the editor.
             tool.Show();
             SetLine("apps.menu.family");
