@@ -158,7 +158,7 @@ namespace EvvoNo
             this.eingabe.Size = new System.Drawing.Size(536, 26);
             this.eingabe.TabIndex = 14;
             this.eingabe.Text = "Please Type!";
-            this.eingabe.TextChanged += new System.EventHandler(this.textBox3_TextChanged);
+            this.eingabe.TextChanged += new System.EventHandler(this.eingabe_TextChanged);
             // 
             // set
             // 

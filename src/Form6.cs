@@ -213,7 +213,7 @@ namespace EvvoNo
         /// This handler is wired to eingabe but has an empty body. Only the Set button reads the
         /// box.
         /// </summary>
-        private void textBox3_TextChanged(object sender, EventArgs e)
+        private void eingabe_TextChanged(object sender, EventArgs e)
         {
 
         }
