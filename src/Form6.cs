@@ -221,7 +221,7 @@ namespace EvvoNo
         /// <summary>
         /// Runs the editor lines in order from zeile1 to zeile8. Each line is tested against its
         /// own else-if chain of command strings, so at most one command fires per line. A match on
-        /// one line does not stop the lines after it, so all eight are always checked.
+        /// one line does not stop the lines after it, except "exit", whose else branch holds them.
         /// </summary>
         private void run_Click(object sender, EventArgs e)
         {
@@ -229,8 +229,8 @@ namespace EvvoNo
             // falls through to the next line.
             if (zeile1.Text == "exit")
             {
-                // Closing here does not end the method. The remaining lines are still tested, so a
-                // later line can still create and show another form.
+                // The checks of the remaining lines sit in this test's else branch, so "exit" on a
+                // line stops them: no later line opens another form.
                 Close();
             }
             else
@@ -302,8 +302,8 @@ namespace EvvoNo
                                             }
                                             else
                                             {
-                                                // Like "exit", this only closes the window, and the
-                                                // following lines are still evaluated.
+                                                // Unlike "exit", this closes the window but leaves
+                                                // the following lines to be evaluated.
                                                 if (zeile1.Text == "system32.user.system:crash")
                                                 {
                                                     Close();
@@ -349,8 +349,8 @@ namespace EvvoNo
                                                                 }
                                                             }
                                                         } } } } } } } } } } }
-                // The zeile2 check sits after the zeile1 chain, not inside it, so it runs whatever
-                // zeile1 did. The same layout repeats for every line up to zeile8.
+                // The zeile2 check sits after the zeile1 chain, inside the else branch of its "exit"
+                // test, so it runs whatever else zeile1 did. The same layout repeats up to zeile8.
                 if (zeile2.Text == "exit")
                 {
                     Close();
