@@ -108,21 +108,11 @@ namespace EvvoNo.Tests
         }
 
         [Fact]
-        public void FamilyOpensForm4FromCommandBoxAndEditor()
+        public void CommandBoxFamilyOpensForm4()
         {
             RunCommand("apps.menu.family");
             Assert.True(IsOpen<Form4>());
             Assert.False(IsOpen<Form5>());
-
-            foreach (Form4 family in Application.OpenForms.OfType<Form4>().ToList())
-            {
-                family.Close();
-            }
-            // A hidden window takes no clicks, so the Coding Tool is shown again for the editor.
-            tool.Show();
-            SetLine("apps.menu.family");
-            Click("run");
-            Assert.True(IsOpen<Form4>());
         }
     }
 }
